@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class Run : MonoBehaviour 
 {
+	private bool forward, backward, right, left;
+	private Animator anim;
+
     private void Start ()
 	{
 	    forward = false;
